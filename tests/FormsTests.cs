@@ -32,6 +32,21 @@ public class FormsTests
         });
     }
 
+    [Theory]
+    [InlineData("Failed")]
+    [InlineData("Warning")]
+    [InlineData("Succeeded")]
+    public void Clicking_an_older_notice_copies_its_own_text(string kind)
+    {
+        Ui.Run(() =>
+        {
+            var older = Show(kind, "A");
+            Show(kind, "B");
+            ClickOn(older, "Body" + Environment.NewLine + "A");
+            Assert.Equal("A", Clipboard.GetText());
+        });
+    }
+
     [Fact]
     public void Empty_copy_text_attaches_no_click()
     {

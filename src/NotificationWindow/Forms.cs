@@ -7,18 +7,11 @@ namespace Quavevia.Revit.Base.NotificationWindow;
 
 /// <summary>
 /// Builds and shows a coloured PopupNotifier for failure, warning or success; the three methods
-/// differ only in body colour, hover colour and which static field feeds the click handler.
+/// differ only in body colour and hover colour. Clicking a notice copies its own copyClipboard
+/// text; the clipboard needs an STA thread, so the methods must be called from the UI thread.
 /// </summary>
 public static class Forms
 {
-    /// <summary>
-    /// Each field holds the clipboard text of the most recent notice of its kind, so clicking an
-    /// older notice of that kind copies the newer text.
-    /// </summary>
-    private static string error_text = "";
-    private static string warning_text = "";
-    private static string succeeded_text = "";
-
     public static void Failed(string title, string content, string copyClipboard, Size size,
         bool visibleClipboard = true, int delay = 5000)
     {
@@ -35,10 +28,7 @@ public static class Forms
         // visibleClipboard still appends a blank line to the content.
         if (copyClipboard != "")
         {
-            // The handler reads the field at click time rather than capturing the text, which is
-            // why later calls overwrite what earlier popups copy.
-            error_text = copyClipboard;
-            popup.Click += Popup_Error_Click;
+            popup.Click += (sender, e) => Clipboard.SetText(copyClipboard);
         }
 
         // Reddish body marks failure; warnings use a pale yellow and successes green.
@@ -59,14 +49,6 @@ public static class Forms
         popup.Popup();
     }
 
-    private static void Popup_Error_Click(object sender, EventArgs e)
-    {
-        // Clipboard.SetText throws on an empty string and needs an STA thread, so Failed must be
-        // called from the UI thread.
-        Clipboard.SetText(error_text);
-    }
-
-
     public static void Warning(string title, string content, string copyClipboard, Size size,
         bool visibleClipboard = true, int delay = 5000)
     {
@@ -81,8 +63,7 @@ public static class Forms
         popup.ContentText = text;
         if (copyClipboard != "")
         {
-            warning_text = copyClipboard;
-            popup.Click += Popup_Warning_Click;
+            popup.Click += (sender, e) => Clipboard.SetText(copyClipboard);
         }
 
         popup.BodyColor = Color.FromArgb(224, 218, 173);
@@ -101,12 +82,6 @@ public static class Forms
         popup.Popup();
     }
 
-    private static void Popup_Warning_Click(object sender, EventArgs e)
-    {
-        Clipboard.SetText(warning_text);
-    }
-
-
     public static void Succeeded(string title, string content, string copyClipboard, Size size,
         bool visibleClipboard = true, int delay = 5000)
     {
@@ -121,8 +96,7 @@ public static class Forms
         popup.ContentText = text;
         if (copyClipboard != "")
         {
-            succeeded_text = copyClipboard;
-            popup.Click += Popup_Succeeded_Click;
+            popup.Click += (sender, e) => Clipboard.SetText(copyClipboard);
         }
 
         popup.BodyColor = Color.FromArgb(108, 168, 102);
@@ -139,10 +113,5 @@ public static class Forms
         popup.ContentHoverColor = Color.White;
         popup.ButtonHoverColor = Color.Gray;
         popup.Popup();
-    }
-
-    private static void Popup_Succeeded_Click(object sender, EventArgs e)
-    {
-        Clipboard.SetText(succeeded_text);
     }
 }

@@ -12,20 +12,20 @@ namespace Quavevia.Revit.Base.NotificationWindow;
 /// </summary>
 public class PopupNotifier
 {
-    public string TitleText { get; set; } = "";
-    public string ContentText { get; set; } = "";
-    public Color TitleColor { get; set; } = Color.Black;
-    public Color ContentColor { get; set; } = Color.Black;
-    public Color BodyColor { get; set; } = SystemColors.Control;
-    public Font TitleFont { get; set; } = SystemFonts.CaptionFont;
-    public Font ContentFont { get; set; } = SystemFonts.DefaultFont;
+    public string TitleText { get; set; }
+    public string ContentText { get; set; }
+    public Color TitleColor { get; set; }
+    public Color ContentColor { get; set; }
+    public Color BodyColor { get; set; }
+    public Font TitleFont { get; set; }
+    public Font ContentFont { get; set; }
     public Padding TitlePadding { get; set; }
     public Padding ContentPadding { get; set; }
-    public Color ContentHoverColor { get; set; } = Color.Black;
-    public Color ButtonHoverColor { get; set; } = Color.Gray;
-    public int Delay { get; set; } = 3000;
+    public Color ContentHoverColor { get; set; }
+    public Color ButtonHoverColor { get; set; }
+    public int Delay { get; set; }
     public bool Scroll { get; set; }
-    public Size Size { get; set; } = new Size(400, 100);
+    public Size Size { get; set; }
 
     /// <summary>Raised when the content text is clicked.</summary>
     public event EventHandler Click;

@@ -38,7 +38,6 @@ public class PopupNotifier
         {
             FormBorderStyle = FormBorderStyle.None,
             TopMost = true,
-            ShowInTaskbar = false,
             StartPosition = FormStartPosition.Manual,
             Size = Size,
             Location = new Point(area.Right - Size.Width, Scroll ? area.Bottom : top),

@@ -13,8 +13,6 @@ namespace Quavevia.Revit.Base.Tests;
 
 public class FormsTests
 {
-    private static readonly string Copied = "Body" + Environment.NewLine + "copy me";
-
     [Theory]
     [InlineData("Failed", 191, 97, 97)]
     [InlineData("Warning", 224, 218, 173)]
@@ -26,7 +24,7 @@ public class FormsTests
             var notice = Show(kind, "copy me");
             Assert.Equal(Color.FromArgb(red, green, blue).ToArgb(), notice.BackColor.ToArgb());
             Assert.Contains(notice.Controls.Cast<Control>(), control => control.Text == "Title");
-            ClickOn(notice, Copied);
+            ClickOn(notice, "Body" + Environment.NewLine + "copy me");
             Assert.Equal("copy me", Clipboard.GetText());
             Assert.Contains(Show(kind, "copy me", false).Controls.Cast<Control>(), control => control.Text == "Body");
         });

@@ -18,8 +18,7 @@ public static class Forms
         var text = content;
         if (visibleClipboard)
         {
-            var str = Environment.NewLine;
-            text = content + str + copyClipboard;
+            text = content + Environment.NewLine + copyClipboard;
         }
 
         popup.ContentText = text;
@@ -55,8 +54,7 @@ public static class Forms
         var text = content;
         if (visibleClipboard)
         {
-            var str = Environment.NewLine;
-            text = content + str + copyClipboard;
+            text = content + Environment.NewLine + copyClipboard;
         }
 
         popup.ContentText = text;
@@ -88,8 +86,7 @@ public static class Forms
         var text = content;
         if (visibleClipboard)
         {
-            var str = Environment.NewLine;
-            text = content + str + copyClipboard;
+            text = content + Environment.NewLine + copyClipboard;
         }
 
         popup.ContentText = text;
